@@ -1,0 +1,25 @@
+using UnityEngine;
+using TMPro;
+
+namespace TMPro.Examples
+{
+
+    public class DropdownSample : MonoBehaviour
+    {
+        [SerializeField]
+        private TextMeshProUGUI text;
+        [SerializeField]
+        private TMP_Dropdown dropdownWithoutPlaceholder;
+        [SerializeField]
+        private TMP_Dropdown dropdownWithPlaceholder;
+
+        public void OnButtonClick()
+        {
+            // Only the placeholder dropdown is checked. It reports -1 while nothing is chosen, and
+            // then the error text is shown.
+            text.text = dropdownWithPlaceholder.value > -1 ?
+                "Selected values:\n" + dropdownWithoutPlaceholder.value + " - " + dropdownWithPlaceholder.value
+                : "Error: Please make a selection";
+        }
+    }
+}
