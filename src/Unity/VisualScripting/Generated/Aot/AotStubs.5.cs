@@ -4,7 +4,7 @@ namespace Unity.VisualScripting.Generated.Aot
     // compiler to generate code for the given type/member combinations
 
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         // TMPro.TMP_Settings
         [UnityEngine.Scripting.Preserve]

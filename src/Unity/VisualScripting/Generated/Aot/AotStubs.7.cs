@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// it, so the ahead-of-time compiler emits native code for both.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Kept so a visual script graph can compare two Text references in a build. All arguments

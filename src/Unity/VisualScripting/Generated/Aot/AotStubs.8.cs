@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// **This file is supposed to be located in its own namespace, to prevent conflicts with other user code.**
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub below follows one pattern. The body names an operator and a generic invoker

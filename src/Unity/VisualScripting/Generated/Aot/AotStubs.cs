@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// operators.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 
         /// <summary>
