@@ -8,6 +8,10 @@ public class FinishLevel : MonoBehaviour
     public Vector2 v;
     public string nivel;
     private Personaje personaje;
+    void Start()
+    {
+        personaje = FindObjectOfType<Personaje>();
+    }
     private void OnTriggerEnter2D(Collider2D collision)
     {
         // Remaining coins are the children of coinsRemaining, so a collected coin must leave that

@@ -6,6 +6,10 @@ public class Puerta1 : MonoBehaviour
     private Personaje personaje;
     public Vector2 v;
     public string nivel;
+    void Start()
+    {
+        personaje = FindObjectOfType<Personaje>();
+    }
     private void OnTriggerEnter2D(Collider2D other) {
         if (other.tag == "Player")
         {

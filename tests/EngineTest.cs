@@ -27,6 +27,16 @@ public abstract class EngineTest
         return new GameObject(typeof(T).Name) { tag = tag }.AddComponent<T>();
     }
 
+    /// <summary>The top-down character, tagged Player, as its scenes set it up.</summary>
+    protected static Personaje TopDownPlayer()
+    {
+        var player = new GameObject("Personaje") { tag = "Player" };
+        player.AddComponent<Rigidbody2D>();
+        player.AddComponent<Animator>();
+        player.AddComponent<BoxCollider2D>();
+        return player.AddComponent<Personaje>();
+    }
+
     /// <summary>Sets a field as the inspector would, private [SerializeField] ones included.</summary>
     protected static void Set(object target, string field, object value)
     {
