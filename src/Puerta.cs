@@ -6,6 +6,7 @@ public class Puerta : MonoBehaviour
     private Animator animator;
     void Start()
     {
+        animator = GetComponent<Animator>();
         // The stored flag is reset to 0 every time this object starts. PlayerPrefs otherwise keeps
         // values across scenes and sessions.
         PlayerPrefs.SetInt("puerta", 0);
