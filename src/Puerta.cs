@@ -33,7 +33,7 @@ public class Puerta : MonoBehaviour
         }
         
     }
-    private void AbrirPuerta()
+    public void AbrirPuerta()
     {
         // Iniciar la animación de la puerta
         Debug.Log("¡Ábrete pues!");

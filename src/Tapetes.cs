@@ -40,10 +40,10 @@ public class Tapetes : MonoBehaviour
     }
     private void AbrirPuerta()
     {
-        // Buscar la Puerta en el padre
+        // Abrir la Puerta encontrada en Start
         if (otraClase != null)
         {
-            otraClase.GetComponentInParent<Puerta>();
+            otraClase.AbrirPuerta();
             Debug.Log("¡Ábrete pues!");
         }
         else

@@ -155,12 +155,6 @@ namespace UnityEngine
 
         public T GetComponent<T>() => gameObject.GetComponent<T>();
 
-        public T GetComponentInParent<T>()
-        {
-            T found = GetComponent<T>();
-            return found != null || transform.parent == null ? found : transform.parent.GetComponentInParent<T>();
-        }
-
         public bool CompareTag(string tag) => gameObject.CompareTag(tag);
 
         public void SendMessage(string methodName, object value = null) => gameObject.SendMessage(methodName, value);
