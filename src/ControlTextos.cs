@@ -60,8 +60,8 @@ public class ControlTextos : MonoBehaviour
         {
             didDialogueStart = false;
             dialoguePanel.SetActive(false);
-            // Closing the dialogue sets time to 3.5 times normal speed, not 1.
-            Time.timeScale = 3.5f;
+            // Closing the dialogue lets game time run again.
+            Time.timeScale = 1f;
         }
     }
 

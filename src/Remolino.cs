@@ -28,7 +28,7 @@ public class Remolino : MonoBehaviour
             isPlayerinRange = true;
             MostrarVentanaOpcion();
             UnityEngine.Debug.Log("Inicia trigger");
-            // Pauses game time while the choice is open; Cancelar or leaving sets it back to 1.
+            // Pauses game time while the choice is open; Entrar, Cancelar or leaving sets it back to 1.
             Time.timeScale = 0;
         }
     }
@@ -63,7 +63,8 @@ public class Remolino : MonoBehaviour
     public void Entrar()
     {
         // nivel must name a build scene. Time.timeScale is global and carries into the loaded
-        // scene.
+        // scene, so time runs again first.
+        Time.timeScale = 1;
         SceneManager.LoadScene(nivel);
     }
 
