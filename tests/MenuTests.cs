@@ -72,4 +72,24 @@ public class MenuTests : EngineTest
 
         Assert.Equal(scene, ActiveScene);
     }
+
+    [Fact]
+    public void StoryTextShowsAtItsStartTimeAndHidesAtItsEndTime()
+    {
+        var story = Make<Story>();
+        story.startTime = 1f;
+        story.endTime = 3f;
+        story.text = new GameObject("Text");
+        story.text.SetActive(false);
+        Engine.Frame(0f);
+
+        Engine.Frame(0.5f);
+        Assert.False(story.text.activeSelf);
+        Engine.Frame(0.5f);
+        Assert.True(story.text.activeSelf);
+        Engine.Frame(1.5f);
+        Assert.True(story.text.activeSelf);
+        Engine.Frame(0.5f);
+        Assert.False(story.text.activeSelf);
+    }
 }

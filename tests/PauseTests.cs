@@ -99,4 +99,30 @@ public class PauseTests : EngineTest
         Assert.Equal("4.2", ActiveScene);
         Assert.Equal(0.04f, Time.time, 5);
     }
+
+    [Fact]
+    public void PauseMenuFreezesTimeUntilReturnOrReset()
+    {
+        var menu = Make<UIManager>();
+        menu.panelMenu = new GameObject("PanelMenu");
+        menu.panelMenu.SetActive(false);
+        bool quit = false;
+        Application.quitting += () => quit = true;
+
+        menu.SendMessage("PanelMenu");
+        Assert.True(menu.panelMenu.activeSelf);
+        Assert.Equal(0f, Time.timeScale);
+
+        menu.SendMessage("Return");
+        Assert.False(menu.panelMenu.activeSelf);
+        Assert.Equal(1f, Time.timeScale);
+
+        menu.SendMessage("PanelMenu");
+        menu.SendMessage("ResetGame");
+        Assert.Equal(1f, Time.timeScale);
+        Assert.Equal("Scene1", ActiveScene);
+
+        menu.SendMessage("QuitGame");
+        Assert.True(quit);
+    }
 }
