@@ -4,7 +4,6 @@ namespace UnityEngine.UI
 {
     public class Text : Component
     {
-        public string text { get; set; }
     }
 }
 
