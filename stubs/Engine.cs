@@ -25,8 +25,7 @@ namespace UnityEngine
             Time.deltaTime = seconds * Time.timeScale;
             Time.time += Time.deltaTime;
 
-            var scripts = objects.Where(o => o.activeInHierarchy)
-                .SelectMany(o => o.components.OfType<MonoBehaviour>()).Where(b => b.enabled).ToList();
+            var scripts = Active<MonoBehaviour>().Where(b => b.enabled).ToList();
             foreach (var script in scripts.Where(b => !b.started))
             {
                 script.started = true;
@@ -71,7 +70,7 @@ namespace UnityEngine
                 Object.Destroy(destroy.target);
             }
 
-            foreach (var body in objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<Rigidbody2D>()).ToList())
+            foreach (var body in Active<Rigidbody2D>().ToList())
             {
                 body.transform.position += (Vector3)(body.velocity * Time.deltaTime);
             }
@@ -114,6 +113,9 @@ namespace UnityEngine
             SceneManagement.SceneManager.Reset();
             Application.ClearQuitting();
         }
+
+        /// <summary>The components of type T on active objects.</summary>
+        internal static IEnumerable<T> Active<T>() => objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<T>());
 
         /// <summary>
         /// Calls a script's message method by name, as the engine does: private or public, with the

@@ -54,17 +54,14 @@ namespace UnityEngine
         /// <summary>The first active box collider on the masked layers that the circle touches, or null.</summary>
         public static Collider2D OverlapCircle(Vector2 point, float radius, int layerMask)
         {
-            foreach (var obj in Engine.objects.Where(o => o.activeInHierarchy && (layerMask & (1 << o.layer)) != 0).ToList())
+            foreach (var box in Engine.Active<BoxCollider2D>().Where(b => b.enabled && (layerMask & (1 << b.gameObject.layer)) != 0))
             {
-                foreach (var box in obj.components.OfType<BoxCollider2D>().Where(b => b.enabled))
+                Vector2 center = (Vector2)box.transform.position + box.offset;
+                float dx = Math.Max(Math.Abs(point.x - center.x) - box.size.x / 2f, 0f);
+                float dy = Math.Max(Math.Abs(point.y - center.y) - box.size.y / 2f, 0f);
+                if (dx * dx + dy * dy <= radius * radius)
                 {
-                    Vector2 center = (Vector2)obj.transform.position + box.offset;
-                    float dx = Math.Max(Math.Abs(point.x - center.x) - box.size.x / 2f, 0f);
-                    float dy = Math.Max(Math.Abs(point.y - center.y) - box.size.y / 2f, 0f);
-                    if (dx * dx + dy * dy <= radius * radius)
-                    {
-                        return box;
-                    }
+                    return box;
                 }
             }
             return null;
