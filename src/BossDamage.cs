@@ -43,17 +43,17 @@ public class BossDamage : MonoBehaviour
 
     void MoveToTargetPoint()
     {
-        // Moves the parent toward targetPoint, stepping from this object's own position.
-        transform.parent.transform.position = Vector2.MoveTowards(transform.position, targetPoint.position, movementSpeed * Time.deltaTime);
-        // Each moving frame queues another Moving call 2 s later. The first to run stops the move,
-        // about 2 s after the hit.
-        Invoke("Moving", 2f);
+        // Moves the parent toward targetPoint, stepping from the parent's own position.
+        transform.parent.transform.position = Vector2.MoveTowards(transform.parent.transform.position, targetPoint.position, movementSpeed * Time.deltaTime);
     }
 
     public void LosseLife()
     {
         lifes -= 1;
         isMoving = true;
+        // Each hit moves the boss for 2 s; an earlier hit's pending stop is dropped.
+        CancelInvoke("Moving");
+        Invoke("Moving", 2f);
         Debug.Log(lifes);
     }
 

@@ -176,6 +176,12 @@ namespace UnityEngine
             Engine.invokes.Add((this, methodName, Time.time + time));
         }
 
+        /// <summary>Drops this script's pending Invokes of the named method.</summary>
+        public void CancelInvoke(string methodName)
+        {
+            Engine.invokes.RemoveAll(i => i.owner == this && i.method == methodName);
+        }
+
         /// <summary>Runs the routine up to its first yield now, and on in later frames.</summary>
         public Coroutine StartCoroutine(IEnumerator routine)
         {

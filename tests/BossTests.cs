@@ -67,6 +67,7 @@ public class BossTests : EngineTest
         var root = new GameObject("Boss");
         var boss = Make<BossDamage>();
         boss.transform.parent = root.transform;
+        boss.transform.position = new Vector3(0f, 1f, 0f);
         boss.spriteRenderer = boss.gameObject.AddComponent<SpriteRenderer>();
         boss.targetPoint = new GameObject("Target").transform;
         boss.targetPoint.position = new Vector3(50f, 0f, 0f);
@@ -75,14 +76,21 @@ public class BossTests : EngineTest
         boss.SendMessage("OnCollisionEnter2D", hit);
         Assert.Equal(6f, player.GetComponent<Rigidbody2D>().velocity.y);
         Assert.Equal(2, boss.lifes);
+        for (int frame = 0; frame < 3; frame++)
+        {
+            Engine.Frame(0.5f);
+        }
+        Assert.Equal(new Vector3(6f, 0f, 0f), root.transform.position);
+
+        // A hit 1.5 s after the first moves the boss for 2 s from this hit.
+        boss.SendMessage("OnCollisionEnter2D", hit);
+        Assert.True(boss.spriteRenderer.enabled);
         for (int frame = 0; frame < 6; frame++)
         {
             Engine.Frame(0.5f);
         }
-        Assert.Equal(10f, root.transform.position.x);
+        Assert.Equal(new Vector3(14f, 0f, 0f), root.transform.position);
 
-        boss.SendMessage("OnCollisionEnter2D", hit);
-        Assert.True(boss.spriteRenderer.enabled);
         boss.SendMessage("OnCollisionEnter2D", hit);
         Assert.False(boss.spriteRenderer.enabled);
         Engine.Frame(0.125f);
