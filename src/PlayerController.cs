@@ -28,8 +28,8 @@ public class PlayerController : MonoBehaviour
         //Al Jugador se le aumenta el jumpforce temporalmente con el powerup
         jumpForce = newJumpForce;
 
-        // Each call queues its own reset after 4 seconds, so an earlier call's reset can end a
-        // later boost early.
+        // The reset comes 4 seconds after the latest call; an earlier call's reset is dropped.
+        CancelInvoke("NormalJumpForce");
         Invoke("NormalJumpForce", 4f);
     }
 

@@ -77,6 +77,15 @@ public class PlatformerTests : EngineTest
         Assert.Equal(4.5f, player.jumpForce);
         Engine.Frame(0.5f);
         Assert.Equal(3f, player.jumpForce);
+
+        // A coin taken 3 s after another keeps its boost for its own 4 s.
+        Make<BoostCoin>().SendMessage("OnTriggerEnter2D", player.GetComponent<Collider2D>());
+        Engine.Frame(3f);
+        Make<BoostCoin>().SendMessage("OnTriggerEnter2D", player.GetComponent<Collider2D>());
+        Engine.Frame(3.5f);
+        Assert.Equal(4.5f, player.jumpForce);
+        Engine.Frame(0.5f);
+        Assert.Equal(3f, player.jumpForce);
     }
 
     [Fact]
