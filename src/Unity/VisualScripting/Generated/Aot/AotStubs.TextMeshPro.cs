@@ -19,25 +19,25 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_VertexJitter_op_Implicit()
         {
-            // r0 is typed as UnityEngine.Object, so the cast below binds to the bool conversion
-            // declared on UnityEngine.Object. The null value only gives the compiler a typed
-            // operand.
-            Object r0 = null;
+            // arg0 is typed as UnityEngine.Object, so the assignment below binds to the bool
+            // conversion declared on UnityEngine.Object. The null value only gives the compiler a
+            // typed operand.
+            Object arg0 = null;
 
             // Writing the conversion out in code makes the compiler emit a direct reference to the
             // operator. The result is discarded; it exists only so ahead-of-time compilation
             // produces native code that visual scripts can reach by reflection.
-            bool v4 = (bool)r0;
+            bool result = arg0;
             // Naming the concrete generic instantiation with Object and bool makes the
             // ahead-of-time compiler generate this closed generic type. Without it, the invoker
             // could not be created for a one-argument operator at runtime.
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             // Passing the argument explicitly references the typed Invoke overload, so that
             // overload stays in the build.
-            v6.Invoke(null, r0);
+            invoker.Invoke(null, arg0);
             // The call with only a target references the other Invoke overload, so both overloads
             // of this instantiation stay compiled.
-            v6.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -49,21 +49,21 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Both operands are declared as Object so that == resolves to UnityEngine.Object's
             // overloaded operator and not to reference comparison.
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
             // The comparison is written out only to reference the operator. With two null operands
             // it is never used for its value.
-            var v4 = (r0 == r1);
+            var result = (arg0 == arg1);
             // This instantiation, with Object, Object and bool, is shared by every equality and
             // inequality stub in this class. Each stub still names it, so removing one stub leaves
             // the others covering it.
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             // The two-argument call keeps the typed overload that a visual-script comparison node
             // uses.
-            v6.Invoke(null, r0, r1);
+            invoker.Invoke(null, arg0, arg1);
             // The target-only call keeps the second overload of the same instantiation.
-            v6.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -73,15 +73,15 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_VertexJitter_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
             // Like the equality stub, this depends on the operands being typed as Object so that
             // != binds to the overloaded operator.
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -92,36 +92,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_VertexShakeA_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexShakeA_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexShakeA_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -132,36 +132,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_VertexShakeB_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexShakeB_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexShakeB_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -171,36 +171,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_VertexZoom_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexZoom_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexZoom_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -210,36 +210,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_WarpTextExample_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_WarpTextExample_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_WarpTextExample_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -249,36 +249,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -287,36 +287,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// From here on, TextMeshPro component and asset types follow the same pattern. Each new
@@ -325,36 +325,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextContainer_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextContainer_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextContainer_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -363,36 +363,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextMeshPro_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextMeshPro_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextMeshPro_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -402,36 +402,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -440,36 +440,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_Asset_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Asset_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Asset_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -478,36 +478,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -516,36 +516,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -554,36 +554,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -592,35 +592,35 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_InputField_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_InputField_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_InputField_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -629,36 +629,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -667,36 +667,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -705,36 +705,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -743,36 +743,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Equality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 == r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 == arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Inequality()
         {
-            Object r0 = null;
-            Object r1 = null;
+            Object arg0 = null;
+            Object arg1 = null;
 
-            var v4 = (r0 != r1);
-            var v6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            v6.Invoke(null, r0, r1);
-            v6.Invoke(null);
+            var result = (arg0 != arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -782,12 +782,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_Settings_op_Implicit()
         {
-            Object r0 = null;
+            Object arg0 = null;
 
-            bool v4 = (bool)r0;
-            var v6 = new StaticFunctionInvoker<Object, bool>(null);
-            v6.Invoke(null, r0);
-            v6.Invoke(null);
+            bool result = arg0;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
     }
 }
