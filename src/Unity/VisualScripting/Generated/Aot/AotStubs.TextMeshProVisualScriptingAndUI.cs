@@ -60,10 +60,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // A single operand is enough here because the conversion operator to bool is unary.
             UnityEngine.Object arg0 = null;              // TMPro.TMP_SpriteAnimator
-            // The explicit cast binds to UnityEngine.Object's implicit bool conversion, the one
+            // The assignment binds to UnityEngine.Object's implicit bool conversion, the one
             // used by graph nodes that test whether an object exists. A null operand is fine
             // because the value is never used.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             // The invoker has two type arguments here, (Object, bool), not three. It is a
             // different generic instantiation from the one in the binary stubs and must be forced
@@ -111,9 +111,9 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
-            // The static type is UnityEngine.Object so the cast binds to the base conversion.
+            // The static type is UnityEngine.Object so this binds to the base conversion.
             UnityEngine.Object arg0 = null;              // TMPro.TMP_SpriteAsset
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;              // TMPro.TMP_StyleSheet
             // The conversion to bool is forced here for TMP_StyleSheet entries.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             // This is the unary invoker instantiation, (Object, bool).
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
@@ -196,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;              // TMPro.TMP_SubMesh
             // The conversion is referenced so that graph existence checks on this type resolve
             // ahead of time.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             // If the type arguments change, the instantiation no longer matches what reflection
             // asks for, and the invoker is then missing on AOT platforms.
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;              // TMPro.TMP_SubMeshUI
             // This is the unary conversion stub.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;              // TMPro.TMP_Text
             // The conversion to bool is forced here for text components.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;              // UnityEngine.Timeline.TimelinePreferences
             // Timeline types follow the same pattern. Only the label in the comment changes, not
             // the operator bound.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -362,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;              // UnityEngine.Timeline.TimelineProjectSettings
             // This is the conversion stub for the timeline project settings.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;              // Unity.VisualScripting.AnimatorMessageListener
             // Visual scripting's own types are also listed, because graphs may compare or test
             // them like any other Unity object.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;              // Unity.VisualScripting.LudiqBehaviour
             // This is the conversion stub for LudiqBehaviour.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;              // Unity.VisualScripting.LudiqScriptableObject
             // This is the conversion stub for LudiqScriptableObject.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -527,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;              // Unity.VisualScripting.MacroScriptableObject
             // This is the conversion stub for MacroScriptableObject.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -569,7 +569,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;              // UnityEngine.SpatialTracking.TrackedPoseDriver
             // Tracking types get the same three stubs. Graphs that reference them need these
             // operators at runtime.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;              // UnityEngine.Experimental.XR.Interaction.BasePoseProvider
             // This is the conversion stub for the pose provider base type.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -651,7 +651,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;              // UnityEngine.UI.Button
             // UI component types follow the same pattern, starting with Button.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -692,7 +692,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;              // UnityEngine.UI.Dropdown
             // This is the conversion stub for Dropdown.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -733,7 +733,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;              // UnityEngine.UI.Graphic
             // This is the conversion stub for Graphic.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -774,7 +774,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;              // UnityEngine.UI.GraphicRaycaster
             // This is the conversion stub for GraphicRaycaster.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(default, arg0);
@@ -816,7 +816,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;              // UnityEngine.UI.Image
             // This is the conversion stub for Image. Only conversion is listed for Image in this
             // class.
-            bool conv = (bool)arg0;
+            bool conv = arg0;
 
             // The unary invoker's two overloads are referenced below, as in the other conversion
             // stubs.
