@@ -6,12 +6,12 @@ using UnityEngine;
 /// </summary>
 public class Tapetes : MonoBehaviour
 {
-    private Puerta otraClase;
+    private Puerta puerta;
     private void Start()
     {
         // Every mat resets the counter at Start, which runs before any entry can count.
         PlayerPrefs.SetInt("Objeto", 0);
-        otraClase = FindObjectOfType<Puerta>();
+        puerta = FindObjectOfType<Puerta>();
     }
     private void OnTriggerEnter(Collider other)
     {
@@ -41,14 +41,14 @@ public class Tapetes : MonoBehaviour
     private void AbrirPuerta()
     {
         // Abrir la Puerta encontrada en Start
-        if (otraClase != null)
+        if (puerta != null)
         {
-            otraClase.AbrirPuerta();
+            puerta.AbrirPuerta();
             Debug.Log("¡Ábrete pues!");
         }
         else
         {
-            Debug.LogError("No se encontró el objeto OtraClase");
+            Debug.LogError("No se encontró el objeto Puerta");
         }
 
     }
